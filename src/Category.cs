@@ -11,7 +11,7 @@ namespace TabsTest
             set
             {
                 name = value;
-                OnPropetyChanged("Name");
+                OnPropertyChanged("Name");
             }
             get { return name; }
         }
@@ -33,12 +33,12 @@ namespace TabsTest
         /// </summary>
         public Product SelectedProduct
         {
-            set { selectedProduct = value; OnPropetyChanged("SelectedProduct"); }
+            set { selectedProduct = value; OnPropertyChanged("SelectedProduct"); }
             get { return selectedProduct; }
         }
 
 
-        private void OnPropetyChanged(string propName)
+        private void OnPropertyChanged(string propName)
         {
             if (PropertyChanged != null)
                 PropertyChanged(this, new PropertyChangedEventArgs(propName));

@@ -15,12 +15,12 @@ namespace TabsTest
                 name = value;
                 // Raising the event refreshes anything bound to Name. The null check covers the
                 // case where nothing has subscribed yet.
-                OnPropetyChanged("Name");
+                OnPropertyChanged("Name");
             }
             get { return name; }
         }
 
-        private void OnPropetyChanged(string propName)
+        private void OnPropertyChanged(string propName)
         {
             if (PropertyChanged != null)
                 PropertyChanged(this, new PropertyChangedEventArgs(propName));
