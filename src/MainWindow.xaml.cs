@@ -14,7 +14,7 @@ namespace TabsTest
         public MainWindow()
         {
             InitializeComponent();
-            ObservableCollection<Category> test = new ObservableCollection<Category>()
+            ObservableCollection<Category> categories = new ObservableCollection<Category>()
                 { new Category()
                     {
                         Name = "Cat1",
@@ -29,7 +29,7 @@ namespace TabsTest
 
             // The TabControl binds to the DataContext itself ({Binding}), so the collection must
             // be the DataContext and not a property on it.
-            this.DataContext = test;
+            this.DataContext = categories;
         }
     }
 }
